@@ -601,8 +601,8 @@ namespace ZedGraph
         public FontSpec ToFontSpec(Font FontName)
         {
             if (FontName == null) return null;
-            FontSpec font = new FontSpec(FontName.FontFamily.Name, FontName.Size, Default.FontColor, FontName.Bold, FontName.Italic
-                , FontName.Underline, Default.FontFillColor, Default.FontFillBrush, Default.FontFillType);
+            FontSpec font = new FontSpec(FontName.FontFamily.Name, FontName.Size, Legend.Default.FontColor, FontName.Bold, FontName.Italic
+                , FontName.Underline, Legend.Default.FontFillColor, Legend.Default.FontFillBrush, Legend.Default.FontFillType);
             font.Border.IsVisible = false;
             return font;
         }
