@@ -81,6 +81,18 @@ namespace ZedGraph
                     this.chbAllMaps.Visible = false;
                     this.menuStripConfiguration.Visible = false;//是否显示菜单栏
                 }
+                else//ColorMap加载配置
+                {
+                    this._colorArray = cs.ColorLegend.ColorArray?.Select(argb => Color.FromArgb(argb)).ToArray();
+                    this._valueArray = cs.ColorLegend.ValueArray;
+                    this.selectedColorSeriesName = cs.ColorLegend.SelectedColorSeriesName;
+                    this.isCustomColor = cs.ColorLegend.IsCustomColor;
+                    this.IsReverse = cs.ColorLegend.IsReverse;
+                    this.txtMin.Text = cs.ColorLegend.Min.ToString();
+                    this.txtMax.Text = cs.ColorLegend.Max.ToString();
+                    this.nUpDownDigits.Value = cs.ColorLegend.DigitPoint;
+                    this.cboScale.Text = cs.ColorLegend.ScaleName;
+                }
 
                 // 需要Unit的图形在以下设置该属性为true开启即可
                 this.grbUnit.Visible = false;
@@ -378,6 +390,7 @@ namespace ZedGraph
                                         Font fontLegend = new Font(new FontFamily(strFont[0]), Convert.ToSingle(strFont[1])
                                             , (FontStyle)Enum.Parse(typeof(FontStyle), strFont[2]) | (FontStyle)Enum.Parse(typeof(FontStyle), strFont[strFont.Length - 1]));
                                         ls.FontSpec = this.ToFontSpec(fontLegend);
+                                        ls.FontSpec.FontColor = this.picLegendColor.BackColor;
                                         break;
                                     case "ItemFont":
                                         //把(Microsoft Sans Serif, 10pt)字符串转换成Font对象
@@ -445,7 +458,7 @@ namespace ZedGraph
                                 {
                                     case "Number":
                                         //当前Item的序列号
-                                        lsi.SymbolIndex = Convert.ToInt32(nup.Value--);
+                                        lsi.SymbolIndex = itemIndex;
                                         break;
                                     case "Size":
                                         lsi.SymbolSize = Convert.ToInt32(nup.Value);
