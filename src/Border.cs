@@ -4,6 +4,7 @@ using System.Drawing.Drawing2D;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 using System.Xml.Serialization;
+using ProtoBuf;
 
 namespace ZedGraph
 {
@@ -12,6 +13,7 @@ namespace ZedGraph
 	/// the <see cref="Legend"/>, the <see cref="Title"/>, or any other drawn object.
 	/// </summary>
 	[Serializable]
+	[ProtoContract]
 	public class Border : LineBase, ISerializable, ICloneable
 	{	
 		#region	Schema properties
@@ -43,6 +45,7 @@ namespace ZedGraph
 		/// Border offset in multiples of the font height; Draw multiplies it by scaleFactor, so
 		/// positive values grow the border and negative values shrink it.
 		/// </summary>
+		[ProtoMember( 1 )]
 		private float _inflateFactor;
 
 		#endregion

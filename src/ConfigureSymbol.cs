@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 
 using ProtoBuf;
+using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 
 namespace ZedGraph
@@ -21,6 +22,24 @@ namespace ZedGraph
 	[ProtoContract]
 	public class ConfigureSymbol
 	{
+		/// <summary>
+		/// Readies protobuf-net's default model for the settings before this type is first used:
+		/// Font and Color go through their surrogates and RectangleF through its four members.
+		/// protobuf-net leaves out zero values, which would load as what the constructors set (a
+		/// hidden title or legend shown again), so the types whose constructors set values write
+		/// every member.
+		/// </summary>
+		static ConfigureSymbol()
+		{
+			RuntimeTypeModel model = RuntimeTypeModel.Default;
+			model.Add(typeof(Font), false).SetSurrogate(typeof(FontSurrogate));
+			model.Add(typeof(Color), false).SetSurrogate(typeof(ColorSurrogate));
+			model.Add(typeof(RectangleF), false).Add("X", "Y", "Width", "Height");
+			foreach (Type type in new[] { typeof(TextSymbol), typeof(LegendSymbol), typeof(LineBase) })
+				foreach (ValueMember member in model[type].GetFields())
+					member.IsRequired = true;
+		}
+
 		//类型
 		[ProtoMemberAttribute(1)]
 		public ConfigureType ConfigurePlotType;

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using ProtoBuf;
 
 namespace ZedGraph
 {
@@ -7,16 +8,19 @@ namespace ZedGraph
 	/// The fill of an area: a colour, an optional brush and the <see cref="FillType"/>.
 	/// </summary>
 	[Serializable]
+	[ProtoContract( SkipConstructor = true )]
 	public class Fill
 	{
 		#region Fields
 
+		[ProtoMember( 1 )]
 		private Color _color;
 
 		/// <summary> Brushes are not serializable, so the brush is left out of saved data. </summary>
 		[NonSerialized]
 		private Brush _brush;
 
+		[ProtoMember( 2 )]
 		private FillType _type;
 
 		#endregion

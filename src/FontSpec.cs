@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using ProtoBuf;
 
 namespace ZedGraph
 {
@@ -7,17 +8,26 @@ namespace ZedGraph
 	/// The font of a text item: family, size, colour, style, and the border and fill behind it.
 	/// </summary>
 	[Serializable]
+	[ProtoContract( SkipConstructor = true )]
 	public class FontSpec
 	{
 		#region Fields
 
+		[ProtoMember( 1 )]
 		private string _family;
+		[ProtoMember( 2 )]
 		private float _size;
+		[ProtoMember( 3 )]
 		private Color _fontColor;
+		[ProtoMember( 4 )]
 		private bool _isBold;
+		[ProtoMember( 5 )]
 		private bool _isItalic;
+		[ProtoMember( 6 )]
 		private bool _isUnderline;
+		[ProtoMember( 7 )]
 		private Border _border;
+		[ProtoMember( 8 )]
 		private Fill _fill;
 
 		#endregion

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
+using ProtoBuf;
 
 namespace ZedGraph
 {
@@ -10,6 +11,8 @@ namespace ZedGraph
 	/// such as the <see cref="Border"/>.
 	/// </summary>
 	[Serializable]
+	[ProtoContract]
+	[ProtoInclude( 10, typeof( Border ) )]
 	public abstract class LineBase
 	{
 		#region Default Values
@@ -31,12 +34,15 @@ namespace ZedGraph
 		#region Fields
 
 		/// <summary> The line width, in points, before scaling. </summary>
+		[ProtoMember( 1 )]
 		protected float _width;
 
 		/// <summary> Whether the line is drawn. </summary>
+		[ProtoMember( 2 )]
 		protected bool _isVisible;
 
 		/// <summary> The line colour. </summary>
+		[ProtoMember( 3 )]
 		protected Color _color;
 
 		#endregion

@@ -1,4 +1,5 @@
 using System;
+using ProtoBuf;
 
 namespace ZedGraph
 {
@@ -6,12 +7,16 @@ namespace ZedGraph
 	/// A position given in a <see cref="CoordType"/> coordinate system.
 	/// </summary>
 	[Serializable]
+	[ProtoContract( SkipConstructor = true )]
 	public class Location
 	{
 		#region Fields
 
+		[ProtoMember( 1 )]
 		private float _x;
+		[ProtoMember( 2 )]
 		private float _y;
+		[ProtoMember( 3 )]
 		private CoordType _coordinateFrame;
 
 		#endregion
