@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 using ZedGraph;
+using static PlotConfiguration.Tests.SettingsTests;
 
 [assembly: CollectionBehavior( DisableTestParallelization = true )]
 
@@ -14,14 +15,9 @@ namespace PlotConfiguration.Tests
 	/// </summary>
 	public class DialogTests
 	{
-		internal static FontSpec Font( string family, float size, Color color, bool bold, bool italic )
-		{
-			return new FontSpec( family, size, color, bold, italic, false, Color.White, null, FillType.None );
-		}
-
 		internal static TextSymbol Text( string typeName, string text, Color color, bool bold )
 		{
-			TextSymbol symbol = new TextSymbol( new AxisLabel( text, Font( "DejaVu Serif", 11, color, bold, false ) ) );
+			TextSymbol symbol = new TextSymbol( new AxisLabel( text, Font( "DejaVu Serif", 11, color, bold, false, false ) ) );
 			symbol.TypeName = typeName;
 			return symbol;
 		}
@@ -30,7 +26,7 @@ namespace PlotConfiguration.Tests
 		internal static ConfigureSymbol Settings( bool withUnit )
 		{
 			GraphPane pane = new GraphPane();
-			pane.Legend.FontSpec = Font( "DejaVu Sans Mono", 10, Color.Navy, true, false );
+			pane.Legend.FontSpec = Font( "DejaVu Sans Mono", 10, Color.Navy, true, false, false );
 			pane.Legend.Position = LegendPos.Right;
 			pane.Legend.Gap = 1.5f;
 			pane.Legend.IsHStack = false;
@@ -42,7 +38,7 @@ namespace PlotConfiguration.Tests
 			ConfigureSymbol settings = new ConfigureSymbol();
 			settings.lstTextSymbol = new List<TextSymbol>
 			{
-				new TextSymbol( new ZedGraph.Label( "Weather", Font( "DejaVu Serif", 16, Color.Green, true, true ) ) ),
+				new TextSymbol( new ZedGraph.Label( "Weather", Font( "DejaVu Serif", 16, Color.Green, true, true, false ) ) ),
 				Text( "Xaxis", "Month", Color.Black, false ),
 				Text( "Yaxis", "Value", Color.Maroon, false )
 			};

@@ -9,6 +9,7 @@ using ProtoBuf;
 using Xunit;
 using ZedGraph;
 using static PlotConfiguration.Tests.DialogTests;
+using static PlotConfiguration.Tests.SettingsTests;
 
 namespace PlotConfiguration.Tests
 {
@@ -30,7 +31,7 @@ namespace PlotConfiguration.Tests
 			pane.CurveList.Add( bars );
 
 			TextSymbol title = new TextSymbol( new ZedGraph.Label( "Weather",
-				Font( "DejaVu Serif", 16, Color.Black, true, true ) ) );
+				Font( "DejaVu Serif", 16, Color.Black, true, true, false ) ) );
 			TextSymbol xaxis = Text( "Xaxis", "Month", Color.Black, false );
 			xaxis.IsShow = false;
 			TextSymbol yaxis = Text( "Yaxis", "Value", Color.FromArgb( 120, 10, 200, 30 ), false );

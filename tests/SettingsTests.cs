@@ -11,7 +11,7 @@ namespace PlotConfiguration.Tests
 	/// </summary>
 	public class SettingsTests
 	{
-		static FontSpec Font( string family, float size, Color color, bool bold, bool italic, bool underline )
+		internal static FontSpec Font( string family, float size, Color color, bool bold, bool italic, bool underline )
 		{
 			return new FontSpec( family, size, color, bold, italic, underline, Color.White, null, FillType.None );
 		}
