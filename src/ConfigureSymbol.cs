@@ -270,8 +270,9 @@ namespace ZedGraph
 		//图
 		public LegendSymbol(GraphPane pane)
 		{
-			// Border and the other legend members are taken by reference, so later changes through
-			// this object also change the pane's legend.
+			// The FontSpec is copied, so the text border set below stays off the pane's legend; Border
+			// and the other legend members are taken by reference, so later changes through them also
+			// change the pane's legend.
 			Legend Symbol = pane.Legend;
 
 			#region  传递对象
@@ -280,7 +281,7 @@ namespace ZedGraph
 			IsHStack = Symbol.IsHStack;
 			IsVisible = Symbol.IsVisible;
 			Location = Symbol.Location;
-			FontSpec = Symbol.FontSpec;
+			FontSpec = new FontSpec(Symbol.FontSpec);
 			FontSpec.Border.IsVisible = Symbol.Border.IsVisible;
 			Border = Symbol.Border;
 			Fill = Symbol.Fill;

@@ -60,6 +60,23 @@ namespace ZedGraph
 			_border = new Border();
 		}
 
+		/// <summary>
+		/// The Copy Constructor: the border is copied, so changing it leaves
+		/// <paramref name="rhs"/> as it was; the fill, which has no setters, is shared.
+		/// </summary>
+		/// <param name="rhs">The <see cref="FontSpec"/> object from which to copy</param>
+		public FontSpec( FontSpec rhs )
+		{
+			_family = rhs._family;
+			_size = rhs._size;
+			_fontColor = rhs._fontColor;
+			_isBold = rhs._isBold;
+			_isItalic = rhs._isItalic;
+			_isUnderline = rhs._isUnderline;
+			_fill = rhs._fill;
+			_border = rhs._border.Clone();
+		}
+
 		#endregion
 
 		#region Properties

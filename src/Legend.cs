@@ -93,6 +93,8 @@ namespace ZedGraph
 			_fontSpec = new FontSpec( Default.FontFamily, Default.FontSize, Default.FontColor,
 						Default.FontBold, Default.FontItalic, Default.FontUnderline,
 						Default.FontFillColor, Default.FontFillBrush, Default.FontFillType );
+			// Only the border around the legend shows, not one around each item's text.
+			_fontSpec.Border.IsVisible = false;
 			_border = new Border( Default.IsBorderVisible, Default.BorderColor, Default.BorderWidth );
 			_fill = new Fill( Default.FillColor, Default.FillBrush, Default.FillType );
 			_gap = Default.Gap;

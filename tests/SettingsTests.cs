@@ -116,8 +116,10 @@ namespace PlotConfiguration.Tests
 			pane.Legend.Gap = 1.5f;
 			pane.Legend.IsReverse = true;
 			pane.Legend.IsShowLegendSymbols = false;
-			pane.Legend.Border.IsVisible = false;
-			pane.Legend.FontSpec = Font( "DejaVu Sans Mono", 11, Color.Purple, false, true, false );
+			pane.Legend.FontSpec.Family = "DejaVu Sans Mono";
+			pane.Legend.FontSpec.Size = 11;
+			pane.Legend.FontSpec.FontColor = Color.Purple;
+			pane.Legend.FontSpec.IsItalic = true;
 
 			LineItem line = new LineItem( "Temperature", Color.Red, SymbolType.Circle );
 			line.Symbol.Size = 9;
@@ -137,8 +139,13 @@ namespace PlotConfiguration.Tests
 			Assert.Same( pane.Legend.Border, legend.Border );
 			Assert.Same( pane.Legend.Fill, legend.Fill );
 			Assert.Same( pane.Legend.Location, legend.Location );
-			Assert.Same( pane.Legend.FontSpec, legend.FontSpec );
-			Assert.False( legend.FontSpec.Border.IsVisible );
+			// The pane's legend text keeps its hidden border; the snapshot has a copy of the font.
+			Assert.False( pane.Legend.FontSpec.Border.IsVisible );
+			Assert.NotSame( pane.Legend.FontSpec, legend.FontSpec );
+			Assert.Equal( "DejaVu Sans Mono", legend.FontSpec.Family );
+			Assert.Equal( 11f, legend.FontSpec.Size );
+			Assert.Equal( Color.Purple, legend.FontSpec.FontColor );
+			Assert.True( legend.FontSpec.IsItalic );
 			Assert.Equal( 2, legend.lstLegendSymbolItem.Count );
 
 			LegendSymbolItem first = legend.lstLegendSymbolItem[0];
