@@ -187,7 +187,10 @@ namespace ZedGraph
             string strMsg = "";
             try
             {
-                return true;
+                if (this.tpColorMap.Parent != null
+                    && !(double.TryParse(this.txtMin.Text, out _) && double.TryParse(this.txtMax.Text, out _)))
+                    strMsg = "Min and Max must be numbers.";
+                return strMsg == "";
             }
             catch (Exception ex)
             {
@@ -272,7 +275,7 @@ namespace ZedGraph
                 return cs;
             }
             catch (Exception ex)
-            { Console.WriteLine(ex.Message); return null; }
+            { Console.WriteLine(ex.Message); throw; }
         }//end function GetConfigureSymbol
 
         #region 针对不同面板值装载函数
@@ -336,7 +339,7 @@ namespace ZedGraph
                                     string[] strFont = textBox.Text.Split(',');
                                     //把(Microsoft Sans Serif, 10pt)字符串转换成Font对象
                                     txt.FontName = new Font(new FontFamily(strFont[0]), Convert.ToSingle(strFont[1])
-                                        , (FontStyle)Enum.Parse(typeof(FontStyle), strFont[2]) | (FontStyle)Enum.Parse(typeof(FontStyle), strFont[strFont.Length - 1]));
+                                        , (FontStyle)Enum.Parse(typeof(FontStyle), string.Join(",", strFont.Skip(2))));
                                 }
                             }//end cs is textBox
                             else if (cs is CheckBox)//获取IsShow
@@ -355,14 +358,14 @@ namespace ZedGraph
                 return lst;
             }
             catch (Exception ex)
-            { Console.WriteLine(ex.Message); return null; }
+            { Console.WriteLine(ex.Message); throw; }
         }//end function
 
         private LegendSymbol GetLegendSymbol(int itemIndex)
         {
             try
             {
-                if (this.tpLegend.Parent == null) return null;
+                if (this.tpLegend.Parent == null) return oldConfigureSymbol.ChartLegend;
 
                 LegendSymbol ls = oldConfigureSymbol.ChartLegend;
                 LegendSymbolItem lsi = ls.lstLegendSymbolItem[itemIndex].CopyObject();//copy是为提交前不改变原始备份
@@ -388,7 +391,7 @@ namespace ZedGraph
                                         //把(Microsoft Sans Serif, 10pt)字符串转换成Font对象
                                         strFont = txt.Text.Split(',');
                                         Font fontLegend = new Font(new FontFamily(strFont[0]), Convert.ToSingle(strFont[1])
-                                            , (FontStyle)Enum.Parse(typeof(FontStyle), strFont[2]) | (FontStyle)Enum.Parse(typeof(FontStyle), strFont[strFont.Length - 1]));
+                                            , (FontStyle)Enum.Parse(typeof(FontStyle), string.Join(",", strFont.Skip(2))));
                                         ls.FontSpec = this.ToFontSpec(fontLegend);
                                         ls.FontSpec.FontColor = this.picLegendColor.BackColor;
                                         break;
@@ -396,7 +399,7 @@ namespace ZedGraph
                                         //把(Microsoft Sans Serif, 10pt)字符串转换成Font对象
                                         strFont = txt.Text.Split(',');
                                         lsi.FontName = new Font(new FontFamily(strFont[0]), Convert.ToSingle(strFont[1])
-                                            , (FontStyle)Enum.Parse(typeof(FontStyle), strFont[2]) | (FontStyle)Enum.Parse(typeof(FontStyle), strFont[strFont.Length - 1]));
+                                            , (FontStyle)Enum.Parse(typeof(FontStyle), string.Join(",", strFont.Skip(2))));
                                         break;
                                     case "ChartType":
                                         lsi.ChartType = txt.Text;
@@ -479,7 +482,7 @@ namespace ZedGraph
                 return ls;
             }
             catch (Exception ex)
-            { Console.WriteLine(ex.Message); return null; }
+            { Console.WriteLine(ex.Message); throw; }
         }//end function
 
         private void SetLegendSymbol(LegendSymbol ls)
@@ -575,13 +578,13 @@ namespace ZedGraph
                 string[] strFont = new string[0];
                 if (strClass == "Font")
                 {
-                    FontDialog ftdialog = new FontDialog();
+                    using FontDialog ftdialog = new FontDialog();
                     ftdialog.ShowEffects = false; 
                     ftdialog.FontMustExist = false;
                     strFont = ctlSource.Text.Split(',');
                     //把(Microsoft Sans Serif, 10pt)字符串转换成Font对象
                     ftdialog.Font = new Font(new FontFamily(strFont[0]), Convert.ToSingle(strFont[1])
-                        , (FontStyle)Enum.Parse(typeof(FontStyle), strFont[2]) | (FontStyle)Enum.Parse(typeof(FontStyle), strFont[strFont.Length - 1]));
+                        , (FontStyle)Enum.Parse(typeof(FontStyle), string.Join(",", strFont.Skip(2))));
                     DialogResult drt = ftdialog.ShowDialog();
                     if (drt != DialogResult.OK) return;
 
@@ -591,7 +594,7 @@ namespace ZedGraph
                 }//end if
                 else if (strClass == "Color")
                 {
-                    ColorDialog clrDialog = new ColorDialog();
+                    using ColorDialog clrDialog = new ColorDialog();
                     clrDialog.Color = ctlSource.BackColor;
                     DialogResult drt = clrDialog.ShowDialog();
                     if (drt != DialogResult.OK) return;

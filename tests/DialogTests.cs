@@ -103,11 +103,17 @@ namespace PlotConfiguration.Tests
 		{
 			ConfigureSymbol settings = Settings( false );
 			settings.ChartLegend.lstLegendSymbolItem.Clear();
+			LegendSymbol legend = settings.ChartLegend;
 			using ( FrmConfigurePlot form = Open( settings ) )
 			{
 				Assert.False( Find<GroupBox>( form, "grbUnit" ).Visible );
 				Assert.Null( Find<TabPage>( form, "tpLegend" ).Parent );
 				Assert.NotNull( Find<TabPage>( form, "tpTitles" ).Parent );
+
+				// The legend with no items comes back on OK as it was given.
+				Find<Button>( form, "btnOK" ).PerformClick();
+				Assert.Same( legend, form.NewConfigureSymbol.ChartLegend );
+				Assert.Same( legend, settings.ChartLegend );
 			}
 		}
 

@@ -135,9 +135,25 @@ namespace PlotConfiguration.Tests
 				foreach ( System.Reflection.FieldInfo field in typeof( ColorMap ).GetFields() )
 					Assert.Equal( field.GetValue( expected ), field.GetValue( map ) );
 
+				// A Max that is no number is refused with a tip, and the dialog stays open.
+				ConfigureSymbol saved = form.NewConfigureSymbol;
+				form.DialogResult = DialogResult.None;
 				Find<TextBox>( form, "txtMax" ).Text = "nine";
-				PressOk( form );
-				Assert.Null( form.NewConfigureSymbol.ColorLegend );
+				bool tipShown = false;
+				using ( Timer timer = new Timer { Interval = 50 } )
+				{
+					timer.Tick += ( sender, e ) =>
+					{
+						Form box = Application.OpenForms.Cast<Form>().FirstOrDefault( f => f.Text == "Tip" );
+						tipShown |= box != null;
+						box?.Close();
+					};
+					timer.Start();
+					Find<Button>( form, "btnOK" ).PerformClick();
+				}
+				Assert.True( tipShown );
+				Assert.Equal( DialogResult.None, form.DialogResult );
+				Assert.Same( saved, form.NewConfigureSymbol );
 			}
 		}
 	}
