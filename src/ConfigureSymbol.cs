@@ -166,21 +166,20 @@ namespace ZedGraph
 		{
 			// This is a shallow copy: GetFields includes the inherited public fields, and
 			// reference members such as FontName are shared with the source.
-			LegendSymbolItem copy = this;
-			Type type = copy.GetType();
+			Type type = this.GetType();
 			System.Reflection.FieldInfo[] infoList = type.GetFields();
 
 			// The new object is created from the runtime type's parameterless constructor; its
 			// default font is then overwritten by the copied fields.
-			LegendSymbolItem q = (LegendSymbolItem)(type.InvokeMember("", System.Reflection.BindingFlags.CreateInstance, null, copy, null));
+			LegendSymbolItem copy = (LegendSymbolItem)(type.InvokeMember("", System.Reflection.BindingFlags.CreateInstance, null, this, null));
 
 			foreach (System.Reflection.FieldInfo info in infoList)
 			{
-				object obj1 = info.GetValue(copy);
-				info.SetValue(q, obj1);
+				object value = info.GetValue(this);
+				info.SetValue(copy, value);
 			}
 
-			return q;
+			return copy;
 		}
 	}
 	//图例符号
@@ -273,40 +272,40 @@ namespace ZedGraph
 			// The FontSpec is copied, so the text border set below stays off the pane's legend; Border
 			// and the other legend members are taken by reference, so later changes through them also
 			// change the pane's legend.
-			Legend Symbol = pane.Legend;
+			Legend legend = pane.Legend;
 
 			#region  传递对象
 
-			Position = Symbol.Position;
-			IsHStack = Symbol.IsHStack;
-			IsVisible = Symbol.IsVisible;
-			Location = Symbol.Location;
-			FontSpec = new FontSpec(Symbol.FontSpec);
-			FontSpec.Border.IsVisible = Symbol.Border.IsVisible;
-			Border = Symbol.Border;
-			Fill = Symbol.Fill;
-			Gap = Symbol.Gap;
-			IsReverse = Symbol.IsReverse;
-			IsShowLegendSymbols = Symbol.IsShowLegendSymbols;
+			Position = legend.Position;
+			IsHStack = legend.IsHStack;
+			IsVisible = legend.IsVisible;
+			Location = legend.Location;
+			FontSpec = new FontSpec(legend.FontSpec);
+			FontSpec.Border.IsVisible = legend.Border.IsVisible;
+			Border = legend.Border;
+			Fill = legend.Fill;
+			Gap = legend.Gap;
+			IsReverse = legend.IsReverse;
+			IsShowLegendSymbols = legend.IsShowLegendSymbols;
 			#endregion
 
-			LegendSymbolItem temp;
+			LegendSymbolItem item;
 
 			lstLegendSymbolItem = new List<LegendSymbolItem>();
 
 			#region   图例对象集合
-			int Index = 0;
+			int index = 0;
 			Type type;
 			LineItem line;
 			FontStyle fontStyle = FontStyle.Regular;
 
 			foreach (CurveItem curveItem in pane.CurveList)
 			{
-				temp = new LegendSymbolItem();
-				temp.TypeName = "Legend";
+				item = new LegendSymbolItem();
+				item.TypeName = "Legend";
 
 				// The curve's ToString text with the "ZedGraph." namespace prefix removed.
-				temp.ChartType = curveItem.ToString().Replace("ZedGraph.", "");
+				item.ChartType = curveItem.ToString().Replace("ZedGraph.", "");
 
 				type = curveItem.GetType();
 				// This is an exact type match, so subclasses of LineItem keep the default Symbol
@@ -314,43 +313,43 @@ namespace ZedGraph
 				if (type == typeof(LineItem))
 				{
 					line = curveItem as LineItem;
-					temp.Symbol = line.Symbol.Type;
-					temp.SymbolSize = line.Symbol.Size;
+					item.Symbol = line.Symbol.Type;
+					item.SymbolSize = line.Symbol.Size;
 				}
-				temp.SymbolColor = curveItem.Color;
+				item.SymbolColor = curveItem.Color;
 
-				temp.TitleName = curveItem.Label.Text;
+				item.TitleName = curveItem.Label.Text;
 				// A curve label without its own FontSpec is shown in the legend's font, so that
 				// font is recorded instead.
 				if (curveItem.Label.FontSpec == null)
 				{
-					temp.ColorName = pane.Legend.FontSpec.FontColor;
+					item.ColorName = pane.Legend.FontSpec.FontColor;
 
 					fontStyle = FontStyle.Regular;
 					fontStyle = (pane.Legend.FontSpec.IsBold ? FontStyle.Bold : fontStyle)
 								| (pane.Legend.FontSpec.IsItalic ? FontStyle.Italic : fontStyle)
 								| (pane.Legend.FontSpec.IsUnderline ? FontStyle.Underline : fontStyle);
-					temp.FontName = new Font(pane.Legend.FontSpec.Family, pane.Legend.FontSpec.Size, fontStyle);
+					item.FontName = new Font(pane.Legend.FontSpec.Family, pane.Legend.FontSpec.Size, fontStyle);
 				}
 				else
 				{
-					temp.ColorName = curveItem.Label.FontSpec.FontColor;
+					item.ColorName = curveItem.Label.FontSpec.FontColor;
 
 					fontStyle = FontStyle.Regular;
 					fontStyle = (curveItem.Label.FontSpec.IsBold ? FontStyle.Bold : fontStyle)
 								| (curveItem.Label.FontSpec.IsItalic ? FontStyle.Italic : fontStyle)
 								| (curveItem.Label.FontSpec.IsUnderline ? FontStyle.Underline : fontStyle);
-					temp.FontName = new Font(curveItem.Label.FontSpec.Family, curveItem.Label.FontSpec.Size, fontStyle);
+					item.FontName = new Font(curveItem.Label.FontSpec.Family, curveItem.Label.FontSpec.Size, fontStyle);
 				}
-				temp.IsShow = curveItem.Label._isVisible;
+				item.IsShow = curveItem.Label._isVisible;
 
 				// A zero-based position in CurveList, so it lines up with the order the curves are
 				// listed in.
-				temp.SymbolIndex = Index;
-				Index++;
+				item.SymbolIndex = index;
+				index++;
 
 				//保存
-				lstLegendSymbolItem.Add(temp);
+				lstLegendSymbolItem.Add(item);
 			}
 			#endregion
 		}
