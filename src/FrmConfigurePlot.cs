@@ -98,10 +98,9 @@ namespace ZedGraph
                 this.grbUnit.Visible = false;
                 this.grbUnit.Enabled = false;
 
-                foreach (TextSymbol txt in cs.lstTextSymbol)//Titiles加载配置
+                foreach (TextSymbol txt in cs.lstTextSymbol)//Titles加载配置
                 {
-                    string xm = txt.TypeName;
-                    switch (xm)
+                    switch (txt.TypeName)
                     {
                         case "Title"://标题
                             this.txtTitle.Text = txt.TitleName;     //控件显示文本
@@ -144,19 +143,13 @@ namespace ZedGraph
                     this.cboSymbolType.Items.Clear();
                     foreach (object i in Enum.GetValues(typeof(SymbolType)))
                     {
-                        int value = (int)i;
-                        string zh = Enum.GetName(typeof(SymbolType), value);
-                        string en = value.ToString();
-                        this.cboSymbolType.Items.Add(zh);
+                        this.cboSymbolType.Items.Add(Enum.GetName(typeof(SymbolType), i));
                     }//end foreach
 
                     this.cboLegendPosition.Items.Clear();
                     foreach (object i in Enum.GetValues(typeof(LegendPos)))
                     {
-                        int value = (int)i;
-                        string zh = Enum.GetName(typeof(LegendPos), value);
-                        string en = value.ToString();
-                        this.cboLegendPosition.Items.Add(zh);
+                        this.cboLegendPosition.Items.Add(Enum.GetName(typeof(LegendPos), i));
                     }//end foreach
                     #endregion
                     #region 图例NumericUpDown装载
@@ -267,7 +260,7 @@ namespace ZedGraph
                 cs.ChartLegend = new LegendSymbol();
 
                 int itemIndex;//当前item索引
-                itemIndex = itemIndex =Convert.ToInt32(this.nUpDownNum.Value) - 1;
+                itemIndex = Convert.ToInt32(this.nUpDownNum.Value) - 1;
                 oldConfigureSymbol.ChartLegend = GetLegendSymbol(itemIndex);
                 cs.ChartLegend = oldConfigureSymbol.ChartLegend;
                 #endregion
@@ -491,10 +484,10 @@ namespace ZedGraph
             {
                 #region set LegendSymbol
                 this.cboLegendPosition.SelectedIndex = this.cboLegendPosition.Items.IndexOf(ls.Position.ToString());
-                FontStyle xm = (FontStyle)((ls.FontSpec.IsBold ? (int)FontStyle.Bold : 0)
+                FontStyle fontStyle = (FontStyle)((ls.FontSpec.IsBold ? (int)FontStyle.Bold : 0)
                         | (ls.FontSpec.IsItalic ? (int)FontStyle.Italic : 0) | (ls.FontSpec.IsUnderline ? (int)FontStyle.Underline : 0));
                 this.txtLegendFont.Text = ls.FontSpec.Family + ","
-                    + ls.FontSpec.Size + "," + xm;
+                    + ls.FontSpec.Size + "," + fontStyle;
                 this.picLegendColor.BackColor = ls.FontSpec.FontColor;//颜色值是直接取传入对象的.如color.blue
                 this.nUpDownGap.Value = Convert.ToDecimal( ls.Gap);
                 this.chbShowLegend.Checked = ls.IsVisible;
@@ -554,22 +547,22 @@ namespace ZedGraph
             }
             catch (Exception ex)
             { Console.WriteLine(ex.Message); }
-        }//end funtion
+        }//end function
 
         private void btnChooseFontorColor_Click(object sender, EventArgs e)
         {
             try
             {
-                string strMsg = "";
+                string strField = "";
 
                 Button btnSource = sender as Button;//用于解析对象的按钮触发源
-                string strFC = btnSource.Tag.ToString();
-                string strclsname = strFC.Split(',').First();
-                string strClass = btnSource.Tag.ToString().Split(',').Last();
-                Control ctlSource = new Control();
-                strMsg = string.Format("{0}{1}{2}", strClass=="Font"? "txt" : "pic", strclsname , strClass);
+                string strTag = btnSource.Tag.ToString();
+                string strPart = strTag.Split(',').First();
+                string strClass = strTag.Split(',').Last();
+                Control ctlSource;
+                strField = string.Format("{0}{1}{2}", strClass=="Font"? "txt" : "pic", strPart , strClass);
 
-                FieldInfo info = this.GetType().GetField(strMsg, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                FieldInfo info = this.GetType().GetField(strField, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.IgnoreCase);
                 object val = info.GetValue(this);
                 ctlSource = val as Control;
 
@@ -612,30 +605,30 @@ namespace ZedGraph
         /// <summary>
         /// 自定义一个font转换成fontspec
         /// </summary>
-        /// <param name="FontName"></param>
+        /// <param name="font"></param>
         /// <returns></returns>
-        public FontSpec ToFontSpec(Font FontName)
+        public FontSpec ToFontSpec(Font font)
         {
-            if (FontName == null) return null;
-            FontSpec font = new FontSpec(FontName.FontFamily.Name, FontName.Size, Legend.Default.FontColor, FontName.Bold, FontName.Italic
-                , FontName.Underline, Legend.Default.FontFillColor, Legend.Default.FontFillBrush, Legend.Default.FontFillType);
-            font.Border.IsVisible = false;
-            return font;
+            if (font == null) return null;
+            FontSpec fontSpec = new FontSpec(font.FontFamily.Name, font.Size, Legend.Default.FontColor, font.Bold, font.Italic
+                , font.Underline, Legend.Default.FontFillColor, Legend.Default.FontFillBrush, Legend.Default.FontFillType);
+            fontSpec.Border.IsVisible = false;
+            return fontSpec;
         }
 
         /// <summary>
         /// 自定义一个将fontspec转换成font
         /// </summary>
-        /// <param name="FontName"></param>
+        /// <param name="fontSpec"></param>
         /// <returns></returns>
-        public Font ToFont(FontSpec FontName)
+        public Font ToFont(FontSpec fontSpec)
         {
-            if (FontName == null)
+            if (fontSpec == null)
                 return null;
 
-            System.Drawing.FontStyle fs = (System.Drawing.FontStyle)((FontName.IsBold ? (int)System.Drawing.FontStyle.Bold : 0)
-                        | (FontName.IsItalic ? (int)System.Drawing.FontStyle.Italic : 0) | (FontName.IsUnderline ? (int)System.Drawing.FontStyle.Underline : 0));
-            Font font = new Font(new FontFamily(FontName.Family), Convert.ToSingle(FontName.Size), fs);
+            System.Drawing.FontStyle fs = (System.Drawing.FontStyle)((fontSpec.IsBold ? (int)System.Drawing.FontStyle.Bold : 0)
+                        | (fontSpec.IsItalic ? (int)System.Drawing.FontStyle.Italic : 0) | (fontSpec.IsUnderline ? (int)System.Drawing.FontStyle.Underline : 0));
+            Font font = new Font(new FontFamily(fontSpec.Family), fontSpec.Size, fs);
 
             return font;
         }
