@@ -206,7 +206,7 @@ namespace ZedGraph
 
 				// Example: a factor of 0.5 with scaleFactor 2 gives 1 unit per side, so a 100 x 50
 				// rect at (10,10) becomes 102 x 52 at (9,9).
-				float inflatePts = (float)( _inflateFactor * scaleFactor );
+				float inflatePts = _inflateFactor * scaleFactor;
 				inflateRect.Inflate( inflatePts, inflatePts );
 
 				// The pen is disposed as soon as the rectangle is drawn, so it must not be kept or
